@@ -97,6 +97,8 @@ namespace ItemEditor
             _item.itemcreatereq[1] = (ushort)nudReagents1.Value;
             _item.itemcreatereq[2] = (ushort)nudReagents2.Value;
             _item.itemcreatereq[3] = (ushort)nudReagents3.Value;
+            _item.levellock = (ushort)nudMinimumLevel.Value;
+            _item.magic_weapon = chkMagicWeapon.Checked ? (ushort)1 : (ushort)0;
             _item.magicgem = (ushort)cmbSpellOnUse.SelectedIndex;
             _item.onman = (ushort)cmbItemSlot.SelectedIndex;
             _item.pAT = (ushort)nudAttack.Value;
@@ -152,6 +154,7 @@ namespace ItemEditor
 
         void saveItems(string filename)
         {
+            SaveCurrentItem();
             barLoading.Visible = true;
             lblStatus.Text = "Saving items...";
             barLoading.Maximum = items.Count;
