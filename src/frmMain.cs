@@ -475,7 +475,7 @@ namespace ItemEditor
 
             if (e.KeyChar == '\r')
             {
-                if (nud.Value - 1 > 0 && nud.Value - 1 < items.Count)
+                if (nud.Value - 1 >= 0 && nud.Value - 1 < items.Count)
                 {
                     lstItems.SelectedIndex = (int)nud.Value - 1;
                 }
@@ -490,7 +490,7 @@ namespace ItemEditor
         {
             NumericUpDown nud = (NumericUpDown)sender;
 
-            if (items != null && nud.Value > 0 && nud.Value < items.Count)
+            if (items != null && nud.Value > 0 && nud.Value <= items.Count)
             {
                 lblStatus.Text = "Item #" + nud.Value + " = " + lstItems.Items[(int)nud.Value - 1] + ". Press enter to jump to item.";
             }
