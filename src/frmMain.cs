@@ -548,8 +548,8 @@ namespace ItemEditor
 
         /// <summary>
         /// Unticking Useable clears the spell, health and mana. Each reset re-enters
-        /// HealthManaUseSpell_ValueChanged, which sees all three at zero and leaves the box
-        /// unticked.
+        /// HealthManaUseSpell_ValueChanged, which ticks the box again while another of the three
+        /// is still set, so the box is unticked once more after all three are zero.
         /// </summary>
         private void chkUseable_CheckedChanged(object sender, EventArgs e)
         {
@@ -558,6 +558,7 @@ namespace ItemEditor
                 cmbSpellOnUse.SelectedIndex = 0;
                 nudPlusMana.Value = 0;
                 nudPlusHealth.Value = 0;
+                chkUseable.Checked = false;
             }
         }
 
