@@ -10,6 +10,8 @@ namespace ItemEditor
     public partial class frmMain : Form
     {
         List<Item> items;
+        // Every record read, in file order, including those left out of items.
+        List<Item> records;
         NumericUpDown[] nudUseStats, nudIStats;
         int lastIndex;
 
@@ -154,10 +156,13 @@ namespace ItemEditor
 
         void saveItems(string filename)
         {
+            // Nothing is saved before a file is loaded.
+            if (items == null)
+                return;
             SaveCurrentItem();
             barLoading.Visible = true;
             lblStatus.Text = "Saving items...";
-            barLoading.Maximum = items.Count;
+            barLoading.Maximum = records.Count;
             // DoEvents lets the status text and progress bar repaint during the blocking write; it
             // also lets other UI events run while saving.
             Application.DoEvents();
@@ -165,15 +170,15 @@ namespace ItemEditor
             using (FileStream fs = File.Create(filename))
             using (BinaryWriter bw = new BinaryWriter(fs))
             {
-                // The file starts with one all-zero 738-byte record ahead of the items, so item N
-                // is record N and the records follow that leading block.
+                // The file starts with one all-zero 738-byte record in place of the first record
+                // read, and every later record follows at its own position.
                 bw.Write(new byte[738]); // Write "empty" item
 
-                for (int i = 0; i < items.Count; i++)
+                for (int i = 1; i < records.Count; i++)
                 {
-                    // Each item's chunk is expected to be the same 738 bytes the loader reads per
+                    // Each record's chunk is expected to be the same 738 bytes the loader reads per
                     // record; a different length shifts every later record.
-                    bw.Write(items[i].GetDataChunk());
+                    bw.Write(records[i].GetDataChunk());
                     barLoading.Value = i;
                     Application.DoEvents();
                 }
@@ -199,6 +204,7 @@ namespace ItemEditor
             barLoading.Style = ProgressBarStyle.Marquee;
 
             items = new List<Item>();
+            records = new List<Item>();
             // Reset to -1 so the first selection after loading does not write the form's contents
             // into an item of the new list.
             lastIndex = -1;
@@ -221,8 +227,10 @@ namespace ItemEditor
                                 // position in items.
                                 tItem.id = i;
                                 i++;
-                                // Records with an empty English name are not added, so list box
-                                // indices and file record numbers can differ.
+                                records.Add(tItem);
+                                // Records with an empty English name are not listed, so list box
+                                // indices and file record numbers can differ; records still holds
+                                // them for saving.
                                 if (tItem.e_name != "")
                                     items.Add(tItem);
                                 Application.DoEvents();
@@ -465,7 +473,10 @@ namespace ItemEditor
         /// </summary>
         private void nudItemAfterUse_ValueChanged(object sender, EventArgs e)
         {
-            chkUseable.Checked = nudItemAfterUse.Value > 0;
+            if (nudItemAfterUse.Value > 0)
+            {
+                chkUseable.Checked = true;
+            }
             nudItemLookup_Enter(sender, e);
         }
 
@@ -475,7 +486,7 @@ namespace ItemEditor
 
             if (e.KeyChar == '\r')
             {
-                if (nud.Value - 1 >= 0 && nud.Value - 1 < items.Count)
+                if (items != null && nud.Value - 1 >= 0 && nud.Value - 1 < items.Count)
                 {
                     lstItems.SelectedIndex = (int)nud.Value - 1;
                 }

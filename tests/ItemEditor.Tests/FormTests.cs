@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -69,8 +70,8 @@ namespace ItemEditor.Tests
             return new Editor(Data.ItemsFile(
                 Data.Record("Sword", "Mech", 1, (602, 1), (604, 2), (612, 65535), (688, 8)),
                 Data.Record("", "Pusto", 1),
-                Data.Record("Shield", "Shchit", 2, (600, 7), (604, 50), (608, 99), (612, 65535), (638, 4)),
-                Data.Record("Fishing Rod", "Udochka", 3, (604, 9), (608, 6), (612, 3), (614, 1))));
+                Data.Record("Shield", "Shchit", 2, (592, 1), (594, 3), (600, 7), (604, 50), (608, 99), (612, 65535), (638, 4)),
+                Data.Record("Fishing Rod", "Udochka", 3, (592, 1), (604, 9), (608, 6), (612, 3), (614, 1))));
         }
 
         [Fact]
@@ -121,6 +122,7 @@ namespace ItemEditor.Tests
 
                 Assert.Equal("Fishing", editor.Get<ComboBox>("cmbInstrumentType").Text);
                 Assert.True(editor.Get<CheckBox>("chkInstrument").Checked);
+                Assert.True(editor.Get<CheckBox>("chkUseable").Checked);
             }
         }
 
@@ -212,6 +214,11 @@ namespace ItemEditor.Tests
         public void Save_WritesTheEmptyRecordThenEachItemWithTheShownEdits()
         {
             string saved = Data.TempFile();
+            using (Editor none = new Editor(null))
+            {
+                none.Call("saveItems", saved);
+                Assert.False(File.Exists(saved));
+            }
             using (Editor editor = Open())
             {
                 editor.Get<TextBox>("txtEnglishName").Text = "Broadsword";
@@ -221,9 +228,10 @@ namespace ItemEditor.Tests
                 editor.Call("saveItems", saved);
 
                 byte[] file = File.ReadAllBytes(saved);
-                Assert.Equal(4 * Item.SIZE_IN_BYTES, file.Length);
+                Assert.Equal(5 * Item.SIZE_IN_BYTES, file.Length);
                 Assert.All(file.Take(Item.SIZE_IN_BYTES), b => Assert.Equal(0, b));
-                Assert.Equal(editor.Items.SelectMany(item => item.GetDataChunk()), file.Skip(Item.SIZE_IN_BYTES));
+                Assert.Equal("Pusto", Encoding.ASCII.GetString(file, 2 * Item.SIZE_IN_BYTES, 5));
+                Assert.Equal(editor.Items.Skip(1).SelectMany(item => item.GetDataChunk()), file.Skip(3 * Item.SIZE_IN_BYTES));
             }
             using (Editor again = new Editor(saved))
             {
@@ -236,6 +244,12 @@ namespace ItemEditor.Tests
         [Fact]
         public void ItemNumbers_NameAndJumpToTheFirstAndLastItem()
         {
+            using (Editor none = new Editor(null))
+            {
+                NumericUpDown first = none.Get<NumericUpDown>("nudReagents0");
+                first.Value = 1;
+                none.PressEnter("nudItemJump_KeyPress", first);
+            }
             using (Editor editor = Open())
             {
                 ListBox list = editor.Get<ListBox>("lstItems");
