@@ -130,10 +130,9 @@ namespace ItemEditor
             // Strings are null-padded to their field width, so trailing nulls are trimmed. A null
             // inside the text is kept, along with everything after it.
             r_name = Encoding.GetEncoding("ISO-8859-1").GetString(raw, 0, 40).TrimEnd(new char[] { '\0' });
-            // ASCII decoding turns every byte above 127 into '?'.
-            e_name = Encoding.ASCII.GetString(raw, 40, 40).TrimEnd(new char[] { '\0' });
+            e_name = Encoding.GetEncoding("ISO-8859-1").GetString(raw, 40, 40).TrimEnd(new char[] { '\0' });
             r_manual = Encoding.GetEncoding("ISO-8859-1").GetString(raw, 80, 256).TrimEnd(new char[] { '\0' });
-            e_manual = Encoding.ASCII.GetString(raw, 336, 256).TrimEnd(new char[] { '\0' });
+            e_manual = Encoding.GetEncoding("ISO-8859-1").GetString(raw, 336, 256).TrimEnd(new char[] { '\0' });
             // Twenty scalar fields follow the strings, from 592 through 631.
             use = BitConverter.ToUInt16(raw, 592);
             itemafteruse = BitConverter.ToUInt16(raw, 594);
@@ -212,8 +211,8 @@ namespace ItemEditor
         {
             byte[] ret = new byte[SIZE_IN_BYTES];
 
-            // The string fields are padded or cut in place, so after this call they hold exactly
-            // 40 or 256 characters, including any trailing nulls.
+            // Local copies of the string fields are padded or cut, so the fields keep their text.
+            string r_name = this.r_name, e_name = this.e_name, r_manual = this.r_manual, e_manual = this.e_manual;
             if (r_name.Length < 40)
             {
                 r_name = r_name.PadRight(40, '\0');

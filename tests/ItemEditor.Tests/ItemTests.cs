@@ -45,7 +45,7 @@ namespace ItemEditor.Tests
             Assert.Equal(Item.SIZE_IN_BYTES, chunk.Length);
             Assert.Equal(new string('E', 40), Encoding.ASCII.GetString(chunk, 40, 40));
             Assert.Equal("Short".PadRight(256, '\0'), Encoding.ASCII.GetString(chunk, 80, 256));
-            Assert.Equal(40, item.e_name.Length);
+            Assert.Equal(new string('E', 50), item.e_name);
         }
 
         [Fact]
@@ -60,6 +60,7 @@ namespace ItemEditor.Tests
         {
             Item item = new Item(Numbered(@"C:\dir's", "O'Neil", "Line 1\r\nLine 2"));
             item.id = 5;
+            item.GetDataChunk();
 
             Assert.Equal(@"INSERT INTO `static_items` VALUES('5', 'O\'Neil', 'C:\\dir\'s', '', 'Line 1\r\nLine 2', '"
                 + string.Join("', '", Enumerable.Range(1, 73)) + "', '100', '100', '0', '1');",
