@@ -1332,7 +1332,7 @@ namespace ItemEditor
             this.nudReagents3.TabIndex = 10;
             this.tooltip.SetToolTip(this.nudReagents3, "The item number required to create this item.");
             this.nudReagents3.ValueChanged += new System.EventHandler(this.nudReagents3_ValueChanged);
-            this.nudReagents3.Leave += new System.EventHandler(this.txtItemSearch_Leave);
+            this.nudReagents3.Leave += new System.EventHandler(this.nudItemLookup_Leave);
             this.nudReagents3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.nudItemJump_KeyPress);
             this.nudReagents3.Enter += new System.EventHandler(this.nudItemLookup_Enter);
             // 
@@ -1435,7 +1435,7 @@ namespace ItemEditor
             this.tooltip.SetToolTip(this.nudTeachesItemCreate, "The item number that this item will teach the player to create when this item is " +
                     "used.");
             this.nudTeachesItemCreate.ValueChanged += new System.EventHandler(this.nudTeachesItemCreate_ValueChanged);
-            this.nudTeachesItemCreate.Leave += new System.EventHandler(this.txtItemSearch_Leave);
+            this.nudTeachesItemCreate.Leave += new System.EventHandler(this.nudItemLookup_Leave);
             this.nudTeachesItemCreate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.nudItemJump_KeyPress);
             this.nudTeachesItemCreate.Enter += new System.EventHandler(this.nudItemLookup_Enter);
             // 
