@@ -172,7 +172,7 @@ namespace ItemEditor
             {
                 // The file starts with one all-zero 738-byte record in place of the first record
                 // read, and every later record follows at its own position.
-                bw.Write(new byte[738]); // Write "empty" item
+                bw.Write(new byte[Item.SIZE_IN_BYTES]); // Write "empty" item
 
                 for (int i = 1; i < records.Count; i++)
                 {
@@ -220,7 +220,7 @@ namespace ItemEditor
                             int i = 0;
                             while (true)
                             {
-                                byte[] data = br.ReadBytes(738);
+                                byte[] data = br.ReadBytes(Item.SIZE_IN_BYTES);
                                 Item tItem = new Item(data);
                                 // The id counts every 738-byte record read, including skipped
                                 // ones, so it stays the record's position in the file and not its
