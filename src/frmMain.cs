@@ -20,7 +20,7 @@ namespace ItemEditor
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
             CreateUseStats();
             CreateIStats();
